@@ -1,8 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.Media;
 using System.Net;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -12,6 +15,138 @@ namespace TrainingSW2015;
 
 public partial class Form1 : Form
 {
+    private string CADSoftware;
+    private string CourseAbbriviation;
+    private string TheAppPathFolder;
+    private string CADSoftwareRelease;
+    private string BundleName1;
+    private string BundleName2;
+    private string BundleName3;
+    private string BundleName4;
+    private string BundleName5;
+    private string BundleName6;
+    private int MaxNumSingle;
+    private string SingleCourseName1;
+    private string SingleCourseName2;
+    private string SingleCourseName3;
+    private string SingleCourseName4;
+    private string SingleCourseName5;
+    private string SingleCourseName6;
+    private string SingleCourseName7;
+    private string SingleCourseName8;
+    private string SingleCourseName9;
+    private string SingleCourseName10;
+    private string SingleCourseName11;
+    private string SingleCourseName12;
+    private string SingleCourseName13;
+    private string SingleCourseName14;
+    private string SingleCourseName15;
+    private string Bundle1;
+    private string Bundle2;
+    private string Bundle3;
+    private string Bundle4;
+    private string Bundle5;
+    private string Bundle6;
+    private string SingleCourseCode1;
+    private string SingleCourseCode2;
+    private string SingleCourseCode3;
+    private string SingleCourseCode4;
+    private string SingleCourseCode5;
+    private string SingleCourseCode6;
+    private string SingleCourseCode7;
+    private string SingleCourseCode8;
+    private string SingleCourseCode9;
+    private string SingleCourseCode10;
+    private string SingleCourseCode11;
+    private string SingleCourseCode12;
+    private string SingleCourseCode13;
+    private string SingleCourseCode14;
+    private string SingleCourseCode15;
+    private string CDCheckFile;
+    private string ThisPath;
+    private string AppPath;
+    private string CommonAppPath;
+    private bool CourseInstalled;
+    private string TheCourseName;
+    private string OldCourseName;
+    private string PotentialCourseName;
+    private double TotalMovieTime;
+    private double CurrentMovieTime;
+    private int InstantMovieTimeSliderButton;
+    private int WatchFromHistoryList;
+    private int StaticPlay;
+    private int BackButtonClick;
+    private int HistoryCount;
+    private int DeleteCount;
+    private int TheMasterIndex;
+    private string InstallationCode;
+    private string AuthorizationCode;
+    private string TheRegistrationKey;
+    private string TheRegistrationKey1;
+    private string TheRegistrationKey2;
+    private string TheRegistrationKey3;
+    private string TheRegistrationKey4;
+    private string TheRegistrationKey5;
+    private string TheRegistrationKey6;
+    private string TheRegistrationKey7;
+    private string TheRegistrationKey8;
+    private string TheRegistrationKey9;
+    private string TheRegistrationKey10;
+    private string TheRegistrationKey11;
+    private string TheRegistrationKey12;
+    private string TheRegistrationKey13;
+    private string TheRegistrationKey14;
+    private string TheRegistrationKey15;
+    private string TheRegKeyTestCode;
+    private string TheProductKey;
+    private string SingleCourseCode;
+    private string TheDate;
+    private string FormLocation;
+    private int TrialMode;
+    private string CDDrive;
+    private string ControlVisibility;
+    private int StartTheCourseClicked;
+    private string InstallDriveLetter;
+    private int LLFlag;
+    private string ComputerName;
+    private bool Course1_OKStatus;
+    private bool Course2_OKStatus;
+    private bool Course3_OKStatus;
+    private bool Course4_OKStatus;
+    private bool Course5_OKStatus;
+    private bool Course6_OKStatus;
+    private bool Course7_OKStatus;
+    private bool Course8_OKStatus;
+    private bool Course9_OKStatus;
+    private bool Course10_OKStatus;
+    private bool Course11_OKStatus;
+    private bool Course12_OKStatus;
+    private bool Course13_OKStatus;
+    private bool Course14_OKStatus;
+    private bool Course15_OKStatus;
+    private bool WorkOnline;
+    private string CADSoftwareAbbreviation;
+    private bool SpeedButtonMouseDown;
+    private int SpeedButtonMouseOffset;
+    private int SpeedBarCursorX;
+    private bool VolumeButtonMouseDown;
+    private int VolumeButtonMouseOffset;
+    private int VolumeBarCursorX;
+    private bool MovieSliderButtonMouseDown;
+    private int MovieSliderMouseOffset;
+
+    private ZipEvents _m_events;
+
+    private WebClient _wc;
+
+    private const int WM_HOTKEY = 786;
+
+    [DllImport("user32.dll")]
+    private static extern bool RegisterHotKey(IntPtr hWnd, int id, int fsModifiers, int vk);
+
+    [DllImport("user32.dll")]
+    private static extern bool UnregisterHotKey(IntPtr hWnd, int id);
+
     public Form1()
     {
         // The handlers are attached before InitializeComponent runs, so any LocationChanged or
@@ -327,5 +462,141 @@ public partial class Form1 : Form
         {
             ShortCutKeyPanel.Visible = true;
         }
+    }
+
+    private string App_Path()
+    {
+        return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+    }
+
+    private void StartTheCourse()
+    {
+        if (File.Exists(ThisPath + "\\" + CDCheckFile))
+        {
+            AppPath = ThisPath;
+            LoadComboBox(MasterListComboBox, AppPath + "\\Support\\Control\\MasterList.txt");
+            LoadComboBox(MasterIndexComboBox, AppPath + "\\Support\\Control\\MasterIndex.txt");
+            if (MasterIndexComboBox.Items.Count > 0)
+            {
+                TheMasterIndex = Conversions.ToInteger(MasterIndexComboBox.Items[0]);
+            }
+            // 6 is Ctrl + Shift; the keys are P, N, B, Left and Right.
+            RegisterHotKey(base.Handle, 100, 6, 80);
+            RegisterHotKey(base.Handle, 200, 6, 78);
+            RegisterHotKey(base.Handle, 300, 6, 66);
+            RegisterHotKey(base.Handle, 400, 6, 37);
+            RegisterHotKey(base.Handle, 500, 6, 39);
+        }
+        else
+        {
+            CourseInstalled = false;
+            MessageBox.Show("The course files were not found in\r\n" + ThisPath, "The course is not installed.");
+        }
+    }
+
+    private void LoadComboBox(ComboBox TheComboBox, string TheFile)
+    {
+        TheComboBox.Items.Clear();
+        if (File.Exists(TheFile))
+        {
+            TheComboBox.Items.AddRange(File.ReadAllLines(TheFile));
+        }
+    }
+
+    private void SaveComboBox(ComboBox TheComboBox, string TheFile)
+    {
+        using StreamWriter streamWriter = new StreamWriter(TheFile);
+        foreach (object item in TheComboBox.Items)
+        {
+            streamWriter.WriteLine(Conversions.ToString(item));
+        }
+    }
+
+    private void PlayButtonWasClicked()
+    {
+        if (TheMasterIndex >= 0 && TheMasterIndex < MasterListComboBox.Items.Count)
+        {
+            string text = AppPath + "\\" + Conversions.ToString(MasterListComboBox.Items[TheMasterIndex]);
+            if (Operators.CompareString(MoviePlayer.URL, text, TextCompare: false) != 0)
+            {
+                MoviePlayer.URL = text;
+            }
+            MoviePlayer.Ctlcontrols.play();
+        }
+    }
+
+    private void NextButtonWasClicked()
+    {
+        if (TheMasterIndex < MasterListComboBox.Items.Count - 1)
+        {
+            TheMasterIndex++;
+            PlayButtonWasClicked();
+        }
+    }
+
+    private void BackButtonWasClicked()
+    {
+        if (TheMasterIndex > 0)
+        {
+            TheMasterIndex--;
+            PlayButtonWasClicked();
+        }
+    }
+
+    private void StepLessonBack()
+    {
+        CurrentMovieTime = MoviePlayer.Ctlcontrols.currentPosition - 5.0;
+        if (CurrentMovieTime < 0.0)
+        {
+            CurrentMovieTime = 0.0;
+        }
+        MoviePlayer.Ctlcontrols.currentPosition = CurrentMovieTime;
+    }
+
+    private void StepLessonForward()
+    {
+        CurrentMovieTime = MoviePlayer.Ctlcontrols.currentPosition + 5.0;
+        MoviePlayer.Ctlcontrols.currentPosition = CurrentMovieTime;
+    }
+
+    private void ButtonClick()
+    {
+        SystemSounds.Asterisk.Play();
+    }
+
+    private void BackButton_Click(object sender, EventArgs e)
+    {
+        ButtonClick();
+        BackButtonWasClicked();
+    }
+
+    private void PlayButton_Click(object sender, EventArgs e)
+    {
+        ButtonClick();
+        PlayButtonWasClicked();
+    }
+
+    private void NextButton_Click(object sender, EventArgs e)
+    {
+        ButtonClick();
+        NextButtonWasClicked();
+    }
+
+    private void SaveFormLocation()
+    {
+        if (WindowState == FormWindowState.Normal)
+        {
+            My.MySettingsProperty.Settings.Form_Location = Location;
+        }
+    }
+
+    private void Form1_Resize(object sender, EventArgs e)
+    {
+        ShortCutKeyPanel.Location = new Point((ClientSize.Width - ShortCutKeyPanel.Width) / 2, (ClientSize.Height - ShortCutKeyPanel.Height) / 2);
+    }
+
+    private void Form1_ResizeEnd(object sender, EventArgs e)
+    {
+        My.MySettingsProperty.Settings.Form_Size = Size;
     }
 }
