@@ -72,7 +72,6 @@ public partial class Form1
         ShortCutKeyButton.Size = new Size(100, 23);
         ShortCutKeyButton.Text = "Shortcut Keys";
         ShortCutKeyButton.Click += ShortCutKeyButton_Click;
-
         PurchaseButtonPanel.Name = "PurchaseButtonPanel";
         RegisterButtonPanel.Name = "RegisterButtonPanel";
         ShortCutKeyPanel.BorderStyle = BorderStyle.FixedSingle;
