@@ -360,7 +360,7 @@ public partial class Form1 : Form
 
     private void Form1_Load(object sender, EventArgs e)
     {
-        string text = "Only one instance of the Lesson Player\r\ncan be open.\r\n \r\nClick the course icon in the task bar\r\non the bottom of your monitor\r\nscreen to open the course.";
+        string message = "Only one instance of the Lesson Player\r\ncan be open.\r\n \r\nClick the course icon in the task bar\r\non the bottom of your monitor\r\nscreen to open the course.";
         PurchaseButtonPanel.Visible = false;
         RegisterButtonPanel.Visible = false;
         ComputerName = Dns.GetHostName();
@@ -372,7 +372,7 @@ public partial class Form1 : Form
         // process, so more than one means another copy is running.
         if (Process.GetProcessesByName(TheAppPathFolder).Length > 1)
         {
-            MessageBox.Show(text, "The course is already open.");
+            MessageBox.Show(message, "The course is already open.");
             // Application.Exit closes the forms, but this handler keeps running to its end;
             // StartTheCourse is skipped only because it sits in the else branch.
             Application.Exit();
@@ -419,23 +419,22 @@ public partial class Form1 : Form
         // and forward. Any other id does nothing.
         if (m.Msg == WM_HOTKEY)
         {
-            nint wParam = m.WParam;
-            string text = wParam.ToString();
-            if (Operators.CompareString(text, "100", TextCompare: false) != 0)
+            string hotKeyId = m.WParam.ToString();
+            if (Operators.CompareString(hotKeyId, "100", TextCompare: false) != 0)
             {
-                if (Operators.CompareString(text, "200", TextCompare: false) == 0)
+                if (Operators.CompareString(hotKeyId, "200", TextCompare: false) == 0)
                 {
                     NextButtonWasClicked();
                 }
-                else if (Operators.CompareString(text, "300", TextCompare: false) == 0)
+                else if (Operators.CompareString(hotKeyId, "300", TextCompare: false) == 0)
                 {
                     BackButtonWasClicked();
                 }
-                else if (Operators.CompareString(text, "400", TextCompare: false) == 0)
+                else if (Operators.CompareString(hotKeyId, "400", TextCompare: false) == 0)
                 {
                     StepLessonBack();
                 }
-                else if (Operators.CompareString(text, "500", TextCompare: false) == 0)
+                else if (Operators.CompareString(hotKeyId, "500", TextCompare: false) == 0)
                 {
                     StepLessonForward();
                 }
@@ -516,10 +515,10 @@ public partial class Form1 : Form
     {
         if (TheMasterIndex >= 0 && TheMasterIndex < MasterListComboBox.Items.Count)
         {
-            string text = AppPath + "\\" + Conversions.ToString(MasterListComboBox.Items[TheMasterIndex]);
-            if (Operators.CompareString(MoviePlayer.URL, text, TextCompare: false) != 0)
+            string lessonFile = AppPath + "\\" + Conversions.ToString(MasterListComboBox.Items[TheMasterIndex]);
+            if (Operators.CompareString(MoviePlayer.URL, lessonFile, TextCompare: false) != 0)
             {
-                MoviePlayer.URL = text;
+                MoviePlayer.URL = lessonFile;
             }
             MoviePlayer.Ctlcontrols.play();
         }
