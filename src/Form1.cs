@@ -479,12 +479,12 @@ public partial class Form1 : Form
             {
                 TheMasterIndex = Conversions.ToInteger(MasterIndexComboBox.Items[0]);
             }
-            // 6 is Ctrl + Shift; the keys are P, N, B, Left and Right.
-            RegisterHotKey(base.Handle, 100, 6, 80);
-            RegisterHotKey(base.Handle, 200, 6, 78);
-            RegisterHotKey(base.Handle, 300, 6, 66);
-            RegisterHotKey(base.Handle, 400, 6, 37);
-            RegisterHotKey(base.Handle, 500, 6, 39);
+            // 6 is Ctrl + Shift.
+            RegisterHotKey(base.Handle, 100, 6, (int)Keys.P);
+            RegisterHotKey(base.Handle, 200, 6, (int)Keys.N);
+            RegisterHotKey(base.Handle, 300, 6, (int)Keys.B);
+            RegisterHotKey(base.Handle, 400, 6, (int)Keys.Left);
+            RegisterHotKey(base.Handle, 500, 6, (int)Keys.Right);
         }
         else
         {
